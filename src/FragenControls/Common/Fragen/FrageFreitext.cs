@@ -1,0 +1,48 @@
+using System;
+using Fragenlernsoftware.Common.Fragen;
+using Fragenlernsoftware.FragenControls.FragenControls;
+using Fragenlernsoftware.FragenControls.VocCorrector;
+using FragenLernsoftware.Auswahldefinition;
+
+namespace Fragenlernsoftware.Common.Fragen
+{
+    public class FrageFreitext : FrageBase
+    {
+        #region ####### Interface ########################################
+
+        public string UserAntwort { get; set; }
+
+        public eKenntnisstand UserBezogeneEntscheidung { get; set; }
+
+        #endregion
+
+
+        #region ####### private  ######################  ######################
+        #region ### data ###
+
+        private bool IsVielleichtRichtig { get; set; }
+
+        #endregion
+        #region ### properties ###
+
+        public string Antwort { get; }
+
+        public override bool IsDatenEingegeben
+        {
+            get { return !String.IsNullOrWhiteSpace(UserAntwort); }
+        }
+
+        public override bool IsDatenVorhanden
+        {
+            get { return !String.IsNullOrEmpty(Antwort); }
+        }
+
+        public override bool IsRichtigBeantwortet
+        {
+            get { return (string.Compare(UserAntwort, Antwort, true) == 0); }
+        }
+
+        #endregion
+        #endregion
+    } // CLASS
+} // NAMESPACE

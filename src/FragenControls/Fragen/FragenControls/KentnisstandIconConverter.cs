@@ -1,0 +1,15 @@
+using System.Windows;
+using System.Windows.Data;
+using System.Windows.Media.Imaging;
+using Fragenlernsoftware.Common;
+using Fragenlernsoftware.Common.Fragen;
+
+namespace Fragenlernsoftware.FragenControls.FragenControls
+{
+    [ValueConversion(typeof (IFrageBase), typeof (BitmapImage))]
+    public class KentnisstandIconConverter : IMultiValueConverter
+    {
+        private readonly ResourceDictionary _logos;
+        
+    }
+}

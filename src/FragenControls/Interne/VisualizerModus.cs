@@ -1,0 +1,5 @@
+namespace Fragenlernsoftware.Controls.FragenControls.Interne {
+    public enum VisualizerModus {
+        Abfrage,
+        Pruefung
+    }}
