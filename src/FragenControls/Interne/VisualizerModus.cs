@@ -1,5 +1,8 @@
 namespace Fragenlernsoftware.Controls.FragenControls.Interne {
     public enum VisualizerModus {
         Abfrage,
-        Pruefung
+        Pruefung,
+        Nur_UserAntwort,
+        Nur_MusterLoesung,
+        UserAntwort_plus_MusterLoesung
     }}

@@ -1,17 +1,24 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using Fragenlernsoftware.Common.Fragen;
 using System.Windows.Controls;
 using Fragenlernsoftware.FragenControls.FragenControls;
 using Fragenlernsoftware.Common.Media;
-using Fragenlernsoftware.Common.Dialogs;
 using Fragenlernsoftware.Common;
 
 namespace Fragenlernsoftware.FragenControls.FragenData
 {
     public class FrageMultipleChoice : FrageBase
     {
+        public FrageMultipleChoice(DataRow row) : base(row)
+        {
+            _antwortVorschlaege = (from antwort in row.GetChildRows("Antworten")
+                                   select new AntwortVorschlag(antwort.Field<string>("Text"),
+                                       antwort.Field<bool>("Richtig"), null, this)).ToList();
+        }
+
         // private members ####################################################
         #region ### data ###
 
@@ -39,6 +46,12 @@ namespace Fragenlernsoftware.FragenControls.FragenData
         }
 
         public bool IsBilderAnkreuzAufgabe { get; }
+
+        public override void ClearUserInput()
+        {
+            foreach (var vorschlag in AntwortVorschlagsListe)
+                vorschlag.UserAnswer = false;
+        }
 
         #endregion
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Documents;
 using Fragenlernsoftware.Common.Fragen;
 using Fragenlernsoftware.FragenControls.FragenControls;
@@ -7,12 +8,16 @@ using FragenLernsoftware.Auswahldefinition;
 using System.CodeDom;
 using Fragenlernsoftware.Common;
 using System.Windows.Controls;
-using Fragenlernsoftware.Common.Dialogs;
 
 namespace Fragenlernsoftware.FragenControls.FragenData
 {
     public class FrageVokabel : FrageBase,IVokabel
     {
+        public FrageVokabel(DataRow row, eAbfrageRichtung richtung) : base(row)
+        {
+            Richtung = richtung;
+        }
+
         #region ####### Interface #################
 
         public eAbfrageRichtung Richtung { get; private set; }
@@ -49,11 +54,16 @@ namespace Fragenlernsoftware.FragenControls.FragenData
         public override bool IsDatenVorhanden { get { return Richtung != eAbfrageRichtung.Unset; } }
         public override bool IsRichtigBeantwortet {
             get {
-                var corrtask = new CorrectionWorker(UserAntwort, DtRow,
+                var corrtask = new CorrectionWorker(UserAntwort, DataRow,
                     Richtung, ConfigKeeper.DB.CorrecterScript);
                 var cres = corrtask.Start();
                 return cres.Kenntnisstand == eKenntnisstand.KeinErrorBisKubus;
             }
+        }
+
+        public override void ClearUserInput()
+        {
+            UserAntwort = null;
         }
     } // CLASS
 } // NAMESPACE

@@ -38,6 +38,17 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
 		private eFragenControlMode _currentControlMode;
 		private List<FrageZusatzInfo> m_hilfetexte;
 
+		/// <summary>Erstellt die Frage aus einer Zeile der Fragentabelle.</summary>
+		protected FrageBase(DataRow row)
+		{
+			DataRow = row;
+			Nummer = row.Field<int>("Nr");
+			Thema = row.Field<string>("Thema");
+			Punkte = row.Field<int>("Punkte");
+			AufgabenStellungText = row.Field<string>("Frage");
+			IsEnabled = true;
+		}
+
 		#region IFrageBase Member
 
 		/// <inheritdoc />
@@ -128,6 +139,13 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
 			{
 				return m_hilfetexte;
 			}
+		}
+
+		/// <inheritdoc />
+		public void Dispose()
+		{
+			PropertyChanged = null;
+			ZusatzInfoSource = null;
 		}
 
 	}

@@ -1,4 +1,6 @@
 using System;
+using System.Data;
+using System.Windows.Documents;
 using Fragenlernsoftware.Common.Fragen;
 using Fragenlernsoftware.FragenControls.FragenControls;
 using Fragenlernsoftware.FragenControls.VocCorrector;
@@ -8,6 +10,11 @@ namespace Fragenlernsoftware.Common.Fragen
 {
     public class FrageFreitext : FrageBase
     {
+        public FrageFreitext(DataRow row) : base(row)
+        {
+            Antwort = row.Field<string>("MusterLoesung");
+        }
+
         #region ####### Interface ########################################
 
         public string UserAntwort { get; set; }
@@ -27,6 +34,12 @@ namespace Fragenlernsoftware.Common.Fragen
 
         public string Antwort { get; }
 
+        // die Musterlösung, wie das FreitextAntwortControl sie anzeigt
+        public FlowDocument FrageDisplayDocument
+        {
+            get { return new FlowDocument(new Paragraph(new Run(Antwort))); }
+        }
+
         public override bool IsDatenEingegeben
         {
             get { return !String.IsNullOrWhiteSpace(UserAntwort); }
@@ -40,6 +53,11 @@ namespace Fragenlernsoftware.Common.Fragen
         public override bool IsRichtigBeantwortet
         {
             get { return (string.Compare(UserAntwort, Antwort, true) == 0); }
+        }
+
+        public override void ClearUserInput()
+        {
+            UserAntwort = null;
         }
 
         #endregion

@@ -1,0 +1,9 @@
+namespace FragenLernsoftware.Auswahldefinition
+{
+    public enum eAbfrageRichtung
+    {
+        Unset,
+        DeutschEnglisch,
+        EnglischDeutsch
+    }
+} // NAMESPACE

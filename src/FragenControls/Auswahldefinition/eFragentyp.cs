@@ -1,0 +1,9 @@
+namespace FragenLernsoftware.Auswahldefinition
+{
+    public enum eFragentyp
+    {
+        Freitext,
+        MultipleChoice,
+        Vokabel
+    }
+} // NAMESPACE

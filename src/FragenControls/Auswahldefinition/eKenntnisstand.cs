@@ -1,0 +1,10 @@
+namespace FragenLernsoftware.Auswahldefinition
+{
+    public enum eKenntnisstand
+    {
+        Unbekannt,
+        Falsch,
+        VielleichtRichtig,
+        KeinErrorBisKubus
+    }
+} // NAMESPACE

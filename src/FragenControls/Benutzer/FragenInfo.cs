@@ -1,0 +1,6 @@
+namespace FragenLernsoftware.Benutzer
+{
+    public class FragenInfo
+    {
+    } // CLASS
+} // NAMESPACE

@@ -1,0 +1,6 @@
+namespace Fragenlernsoftware.Common
+{
+    public class BildInfo
+    {
+    } // CLASS
+} // NAMESPACE

@@ -1,0 +1,6 @@
+namespace Fragenlernsoftware.Common.Fragen
+{
+    public class FrageZusatzInfo
+    {
+    } // CLASS
+} // NAMESPACE

@@ -1,0 +1,7 @@
+namespace Fragenlernsoftware.Common.Fragen
+{
+    public enum eFragenControlMode
+    {
+        Dont_Care
+    }
+} // NAMESPACE

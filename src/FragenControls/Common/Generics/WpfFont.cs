@@ -1,0 +1,6 @@
+namespace Fragenlernsoftware.Common.Generics
+{
+    public class WpfFont
+    {
+    } // CLASS
+} // NAMESPACE

@@ -1,0 +1,6 @@
+namespace Fragenlernsoftware.Common.Media
+{
+    public class AudioSupport
+    {
+    } // CLASS
+} // NAMESPACE
