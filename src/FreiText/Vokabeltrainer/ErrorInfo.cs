@@ -1,7 +1,23 @@
+using System.Linq;
+
 namespace Fragenlernsoftware.FragenControls.VocCorrector
 {
     public class ErrorInfo
     {
+        /// <summary>
+        /// Ein Fehler mit Gewicht 1: ab origStartNr fehlen origAnzahl Zeichen der Lösung,
+        /// ab userStartNr stehen userAnzahl Zeichen der Antwort falsch.
+        /// </summary>
+        public ErrorInfo(eErrorTyp typ, int origStartNr, int origAnzahl, int userStartNr, int userAnzahl)
+        {
+            Typ = typ;
+            OrigStartNr = origStartNr;
+            OrigZeichenNr = Enumerable.Range(origStartNr, origAnzahl).ToArray();
+            UserStartNr = userStartNr;
+            UserZeichenNr = Enumerable.Range(userStartNr, userAnzahl).ToArray();
+            Fehlergewichtung = 1;
+        }
+
         #region ###### Interface #####################################
 
         public eErrorTyp Typ {
