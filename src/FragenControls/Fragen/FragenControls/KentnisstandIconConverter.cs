@@ -1,3 +1,5 @@
+using System;
+using System.Globalization;
 using System.Windows;
 using System.Windows.Data;
 using System.Windows.Media.Imaging;
@@ -10,6 +12,21 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
     public class KentnisstandIconConverter : IMultiValueConverter
     {
         private readonly ResourceDictionary _logos;
-        
+
+        public KentnisstandIconConverter()
+        {
+            _logos = new ResourceDictionary { Source = new Uri("/FragenControls;component/FragenControls/Fragen/FragenControls/Logos.xaml", UriKind.Relative) };
+        }
+
+        public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
+        {
+            if (!(values[0] is IFrageBase frage)) return null;
+            return _logos[frage.CurrentKenntnisStand.ToString()];
+        }
+
+        public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
+        {
+            throw new NotSupportedException();
+        }
     }
 }
