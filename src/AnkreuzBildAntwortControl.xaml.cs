@@ -78,15 +78,5 @@ namespace Fragenlernsoftware.FragenControls.FragenControls.Interne
 		public AnkreuzBildAntwortControl() => this.InitializeComponent();
 
 		#endregion
-
-		internal Grid rootGrid;
-		internal Border checkBorder;
-		internal Image checkImage;
-		internal Border textBorder;
-		internal Grid answerGrid;
-		internal Border imageBorder;
-		internal Image topImage;
-		internal Image bottomImage;
-		internal RichTextBox textBox;
 	}
 }

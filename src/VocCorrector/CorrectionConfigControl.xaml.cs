@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using Fragenlernsoftware.Common;
 
 namespace Fragenlernsoftware.FragenControls.VocCorrector
 {
@@ -8,6 +9,10 @@ namespace Fragenlernsoftware.FragenControls.VocCorrector
     /// </summary>
     public partial class CorrectionConfigControl : UserControl
     {
-        
+        public CorrectionConfigControl()
+        {
+            InitializeComponent();
+            DataContext = ConfigKeeper.DB.CorrecterScript;
+        }
     }
 }

@@ -3,7 +3,6 @@ using System.Windows;
 using Fragenlernsoftware.Common.Fragen;
 using System.Windows.Controls;
 using Fragenlernsoftware.Common;
-using Fragenlernsoftware.Common.Dialogs;
 using System.Windows.Controls.Primitives;
 using FragenLernsoftware.Auswahldefinition;
 using Fragenlernsoftware.FragenControls.Properties;
@@ -13,5 +12,10 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
     public partial class FragenUebersichtControl : UserControl
     {
         public event Action JumpsToSpecialQuestion;
+
+        public FragenUebersichtControl()
+        {
+            InitializeComponent();
+        }
     } // CLASS
 } // NAMESPACE

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using FragenLernsoftware.Auswahldefinition;
 using Fragenlernsoftware.Common.Fragen;
 using Fragenlernsoftware.Common;
-using Fragenlernsoftware.Common.Dialogs;
 
 namespace Fragenlernsoftware.FragenControls.FragenControls
 {
@@ -15,6 +14,11 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
     {
         // Catalog change
         public event Action<bool> KatalogSelectionChanged;
+
+        public SuchAusgabeControl()
+        {
+            InitializeComponent();
+        }
         #region ### member data ####################
         private FragenKatalog _katalog;
         private bool _isUpdating;
@@ -22,9 +26,12 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
         private ListSortDirection _lastSortDirection;
         #endregion
         #region ### properties ####################
-        private FragenKatalog Katalog {
+        public FragenKatalog Katalog {
             get { return _katalog; }
-            set { _katalog = value; }
+            set {
+                _katalog = value;
+                resultList.ItemsSource = value;
+            }
         }
 
         public bool IsKatalogNotNullOrEmpty { get { return (null != Katalog && Katalog.Count > 0); } }

@@ -10,6 +10,11 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
     public partial class SuchAusgabeControlEx : UserControl
     {
         public event EventHandler SelectionChanged;
+
+        public SuchAusgabeControlEx()
+        {
+            InitializeComponent();
+        }
         #region ### member data ####################
         private bool _isSelected;
         private bool _isUpdating;

@@ -16,6 +16,11 @@ namespace Fragenlernsoftware.Controls.FragenControls.Interne
         public event Action<AnkreuzAntwortControl> CheckedEvent;
         public event Action<IFrageBase> JumpToNextQuestionRequired;
 
+        public AnkreuzAntwortControl()
+        {
+            InitializeComponent();
+        }
+
         public AntwortVorschlag CurrentVorschlag
         {
             get { return _currentVorschlag; }

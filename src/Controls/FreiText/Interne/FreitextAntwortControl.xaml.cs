@@ -14,6 +14,11 @@ namespace Fragenlernsoftware.Controls.FragenControls.Interne
     {
         private FrageFreitext _frage;
 
+        public FreitextAntwortControl()
+        {
+            InitializeComponent();
+        }
+
         #region ###### private ###########################
 
         private readonly DoubleAnimation _zoomAnimation = new DoubleAnimation();

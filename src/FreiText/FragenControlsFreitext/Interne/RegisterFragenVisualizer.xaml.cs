@@ -1,4 +1,3 @@
-using Fragenlernsoftware.Common.Dialogs;
 using Fragenlernsoftware.Common;
 using Fragenlernsoftware.Common.Fragen;
 using System.Windows;
@@ -15,7 +14,11 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
         public static readonly DependencyProperty FragenControlModeProperty =
 						DependencyProperty.Register("FragenControlMode", typeof(eFragenControlMode), typeof(FragenVisualizer), new FrameworkPropertyMetadata(eFragenControlMode.Dont_Care));
 
-        
+        public FragenVisualizer()
+        {
+            InitializeComponent();
+            FrageAnzeige = frageAnzeige;
+        }
 
         public eFragenControlMode FragenControlMode
         {

@@ -1,4 +1,3 @@
-using Fragenlernsoftware.Common.Dialogs;
 using Fragenlernsoftware.Common;
 using Fragenlernsoftware.Common.Fragen;
 using System.Windows;
@@ -13,6 +12,12 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
     {
         public static readonly DependencyProperty FragenControlModeProperty =
 						DependencyProperty.Register("FragenControlMode", typeof(eFragenControlMode), typeof(FragenVisualizerPruefung), new FrameworkPropertyMetadata(eFragenControlMode.Dont_Care));
+
+        public FragenVisualizerPruefung()
+        {
+            InitializeComponent();
+            FrageAnzeige = frageAnzeige;
+        }
 
         public TextBlock HeaderPruefungsNummer { get => numberText; }
 
