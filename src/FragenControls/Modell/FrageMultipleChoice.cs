@@ -47,12 +47,12 @@ namespace Fragenlernsoftware.FragenControls.FragenData
 
         public bool IsBilderAnkreuzAufgabe { get; }
 
+        #endregion
+
         public override void ClearUserInput()
         {
             foreach (var vorschlag in AntwortVorschlagsListe)
                 vorschlag.UserAnswer = false;
         }
-
-        #endregion
     }
 } // NAMESPACE

@@ -19,6 +19,7 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
         {
             InitializeComponent();
         }
+
         #region ### member data ####################
         private FragenKatalog _katalog;
         private bool _isUpdating;

@@ -15,6 +15,7 @@ namespace Fragenlernsoftware.FragenControls.FragenControls
         {
             InitializeComponent();
         }
+
         #region ### member data ####################
         private bool _isSelected;
         private bool _isUpdating;

@@ -45,12 +45,12 @@ namespace Fragenlernsoftware.FragenControls.VocCorrector
             var ergebnisse = from alternative in _alternativen
                              where !alternative.IsOptional || _config.UseAlternativen
                              select Pruefe(alternative);
-            var bestes = ergebnisse.OrderBy(e => Gewicht(e.ErrorList)).FirstOrDefault();
+            var gewicht = ergebnisse.Select(e => Gewicht(e.ErrorList)).DefaultIfEmpty(int.MaxValue).Min();
 
             var result = new CorrectionResult();
-            if (_userWorte.Length == 0 || bestes == null || Gewicht(bestes.ErrorList) > FehlerToleranz)
+            if (_userWorte.Length == 0 || gewicht > FehlerToleranz)
                 result.Kenntnisstand = eKenntnisstand.Falsch;
-            else if (Gewicht(bestes.ErrorList) == 0 || _config.IgnoreTippfehler)
+            else if (gewicht == 0 || _config.IgnoreTippfehler)
                 result.Kenntnisstand = eKenntnisstand.KeinErrorBisKubus;
             else
                 result.Kenntnisstand = eKenntnisstand.VielleichtRichtig;

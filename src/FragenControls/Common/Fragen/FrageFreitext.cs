@@ -55,12 +55,12 @@ namespace Fragenlernsoftware.Common.Fragen
             get { return (string.Compare(UserAntwort, Antwort, true) == 0); }
         }
 
+        #endregion
+        #endregion
+
         public override void ClearUserInput()
         {
             UserAntwort = null;
         }
-
-        #endregion
-        #endregion
     } // CLASS
 } // NAMESPACE
