@@ -48,7 +48,7 @@ namespace Fragenlernsoftware.FragenControls.FragenControls.Interne
 			nameof(IsChecked), typeof(bool), typeof(AnkreuzBildAntwortControl),
 			new FrameworkPropertyMetadata(default(bool), FrameworkPropertyMetadataOptions.None, (d, e) =>
 			{
-				if (!(d is AnkreuzBildAntwortControl acb) || !acb.IsChecked)
+				if (!(d is AnkreuzBildAntwortControl acb) || !(bool)e.NewValue)
 				{
 					return;
 				}
@@ -57,7 +57,8 @@ namespace Fragenlernsoftware.FragenControls.FragenControls.Interne
 
 				storyBoard.Children.Add(acb.scaleAnimation);
 
-				Storyboard.SetTarget(acb.scaleAnimation, acb); // das ziel der animation definieren
+				acb.RenderTransform = acb.scaleTransform;
+				Storyboard.SetTarget(acb.scaleAnimation, acb.scaleTransform); // das ziel der animation definieren
 				Storyboard.SetTargetProperty(acb.scaleAnimation, new PropertyPath(ScaleTransform.ScaleXProperty)); // die eigenschaft die angesprochen wird
 				Storyboard.SetTargetProperty(acb.scaleAnimation, new PropertyPath(ScaleTransform.ScaleYProperty)); // die eigenschaft die angesprochen wird
 				acb.scaleAnimation.RepeatBehavior = RepeatBehavior.Forever;

@@ -31,9 +31,11 @@ namespace FragenControls.Tests
 
             Vorschlag(frage, "4").UserAnswer = true;
             Assert.False(frage.IsRichtigBeantwortet);
+            Assert.True(frage.IsDatenEingegeben);
 
             frage.ClearUserInput();
             Assert.DoesNotContain(frage.AntwortVorschlagsListe, v => v.UserAnswer);
+            Assert.False(frage.IsDatenEingegeben);
         }
 
         [Fact]
@@ -43,11 +45,14 @@ namespace FragenControls.Tests
             AntwortVorschlag gemeldet = null;
             var vorschlag = Vorschlag(frage, "2");
             vorschlag.OnAnswerSetByUserEvent += v => gemeldet = v;
+            string geaendert = null;
+            vorschlag.PropertyChanged += (s, e) => geaendert = e.PropertyName;
 
             vorschlag.UserAnswer = true;
 
             Assert.True(vorschlag.IsDirty);
             Assert.Same(vorschlag, gemeldet);
+            Assert.Equal(nameof(AntwortVorschlag.UserAnswer), geaendert);
         }
 
         [Fact]

@@ -31,7 +31,7 @@ namespace Fragenlernsoftware.FragenControls.FragenData
             get { return _antwortVorschlaege; }
         }
 
-        public override bool IsDatenEingegeben { get { return IsRichtigBeantwortet; } }
+        public override bool IsDatenEingegeben { get { return AntwortVorschlagsListe.Any(i => i.UserAnswer); } }
 
         public override bool IsDatenVorhanden {
             get { return AntwortVorschlagsListe.Count > 0; }

@@ -36,6 +36,8 @@ namespace Fragenlernsoftware.Common.Fragen
                     IsDirty = true;
                     if (null != OnAnswerSetByUserEvent)
                         OnAnswerSetByUserEvent(this);
+                    if (null != PropertyChanged)
+                        PropertyChanged(this, new PropertyChangedEventArgs("UserAnswer"));
                 }
             }
         }
