@@ -6,24 +6,23 @@ using System.Windows.Media.Imaging;
 using Fragenlernsoftware.Common;
 using Fragenlernsoftware.Common.Fragen;
 
-
 namespace Fragenlernsoftware.FragenControls.FragenControls
 {
     [ValueConversion(typeof (IFrageBase), typeof (BitmapImage))]
-    public class FragenStandIconConverter : IMultiValueConverter
+    public class AntwortStatusConverter : IMultiValueConverter
     {
         private readonly ResourceDictionary _logos;
 
-        public FragenStandIconConverter()
+        public AntwortStatusConverter()
         {
-            _logos = new ResourceDictionary { Source = new Uri("/FragenControls;component/FragenControls/Fragen/FragenControls/Logos.xaml", UriKind.Relative) };
+            _logos = new ResourceDictionary { Source = new Uri("/FragenControls;component/FragenControls/Logos.xaml", UriKind.Relative) };
         }
 
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
             if (!(values[0] is IFrageBase frage)) return null;
-            if (frage.IsActual) return _logos["Aktuell"];
-            return _logos[frage.IsDatenEingegeben ? "Beantwortet" : "Offen"];
+            if (!frage.IsDatenEingegeben) return _logos["Offen"];
+            return _logos[frage.IsRichtigBeantwortet ? "Richtig" : "Falsch"];
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)

@@ -9,20 +9,19 @@ using Fragenlernsoftware.Common.Fragen;
 namespace Fragenlernsoftware.FragenControls.FragenControls
 {
     [ValueConversion(typeof (IFrageBase), typeof (BitmapImage))]
-    public class AntwortStatusConverter : IMultiValueConverter
+    public class KentnisstandIconConverter : IMultiValueConverter
     {
         private readonly ResourceDictionary _logos;
 
-        public AntwortStatusConverter()
+        public KentnisstandIconConverter()
         {
-            _logos = new ResourceDictionary { Source = new Uri("/FragenControls;component/FragenControls/Fragen/FragenControls/Logos.xaml", UriKind.Relative) };
+            _logos = new ResourceDictionary { Source = new Uri("/FragenControls;component/FragenControls/Logos.xaml", UriKind.Relative) };
         }
 
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
             if (!(values[0] is IFrageBase frage)) return null;
-            if (!frage.IsDatenEingegeben) return _logos["Offen"];
-            return _logos[frage.IsRichtigBeantwortet ? "Richtig" : "Falsch"];
+            return _logos[frage.CurrentKenntnisStand.ToString()];
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)

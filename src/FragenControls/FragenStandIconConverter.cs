@@ -6,22 +6,24 @@ using System.Windows.Media.Imaging;
 using Fragenlernsoftware.Common;
 using Fragenlernsoftware.Common.Fragen;
 
+
 namespace Fragenlernsoftware.FragenControls.FragenControls
 {
     [ValueConversion(typeof (IFrageBase), typeof (BitmapImage))]
-    public class KentnisstandIconConverter : IMultiValueConverter
+    public class FragenStandIconConverter : IMultiValueConverter
     {
         private readonly ResourceDictionary _logos;
 
-        public KentnisstandIconConverter()
+        public FragenStandIconConverter()
         {
-            _logos = new ResourceDictionary { Source = new Uri("/FragenControls;component/FragenControls/Fragen/FragenControls/Logos.xaml", UriKind.Relative) };
+            _logos = new ResourceDictionary { Source = new Uri("/FragenControls;component/FragenControls/Logos.xaml", UriKind.Relative) };
         }
 
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
             if (!(values[0] is IFrageBase frage)) return null;
-            return _logos[frage.CurrentKenntnisStand.ToString()];
+            if (frage.IsActual) return _logos["Aktuell"];
+            return _logos[frage.IsDatenEingegeben ? "Beantwortet" : "Offen"];
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)
